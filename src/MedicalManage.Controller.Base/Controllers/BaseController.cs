@@ -5,6 +5,6 @@ namespace MedicalManage.Controller.Base.Controllers
 {
     public class BaseController : ApiController
     {
-        protected Hospital_XXXX hospital_XXXX = new Hospital_XXXX();
+        protected HospitalService hospitalService = new HospitalService();
     }
 }

@@ -25,7 +25,7 @@ namespace MedicalManage.Controller.VirtualCard.Controller
                 result.Message = ValidationHelper.GetModelValidationErrMsg(ModelState);
                 return result;
             }
-            result = hospital_XXXX.CreateVirtualCard(input);
+            result = hospitalService.CreateVirtualCard(input);
             return result;
         }
 
@@ -43,7 +43,7 @@ namespace MedicalManage.Controller.VirtualCard.Controller
                 result.Message = ValidationHelper.GetModelValidationErrMsg(ModelState);
                 return result;
             }
-            result = hospital_XXXX.QueryVirtualCard(input);
+            result = hospitalService.QueryVirtualCard(input);
             return result;
         }
     }

@@ -3,7 +3,7 @@ using MedicalManage.Interface.Query.Terminal;
 
 namespace MedicalManage.Interface.Service.Terminal
 {
-    public class Hospital_XXXX
+    public class HospitalService
     {
         public CreateVirtualCardOutput CreateVirtualCard(CreateVirtualCardInput input)
         {
